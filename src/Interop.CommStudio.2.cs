@@ -275,6 +275,37 @@ namespace CommStudio
             remove { RemoveSink(sink => sink.m_LookUpDelegate, value); }
         }
 
+        /// <summary>
+        /// Detaches every sink still listed and releases the connection point, as RemoveSink does
+        /// after the last sink. Named Finalize, so the compiler warns (CS0465); nothing calls it
+        /// but Dispose, and it lets no exception out.
+        /// </summary>
+        public void Finalize()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        foreach (_IJalvaNiaEvents_SinkHelper sink in m_aEventSinkHelpers)
+                        {
+                            m_ConnectionPoint.Unadvise(sink.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
+        }
+
         public void Dispose()
         {
             Finalize();

@@ -8,6 +8,24 @@ namespace CommStudio
     
     
     /// <summary>
+    /// Dispatch interface for the script extension's events. It has no members.
+    /// </summary>
+    [ComImport()]
+    [Guid("0B19D61D-BDA9-4951-B47E-D418737752EA")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    public interface _IScriptExtensionEvents
+    {
+    }
+    
+    [ComEventInterface(typeof(_IScriptExtensionEvents), typeof(_IScriptExtensionEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IScriptExtensionEvents_Event
+    {
+    }
+    
+    /// <summary>
     /// With no class interface, COM sees only the interfaces this class implements.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
@@ -203,6 +221,13 @@ namespace CommStudio
         InputMode_Text = 0,
         
         InputMode_Binary = 1,
+    }
+    
+    [ComImport()]
+    [Guid("506BE83A-2FD4-4991-97F7-66B6D23BEEB4")]
+    [CoClass(typeof(CommPortClass))]
+    public interface CommPort : ICommPort
+    {
     }
     
     /// <summary>
@@ -454,6 +479,13 @@ namespace CommStudio
     }
     
     [ComImport()]
+    [Guid("BC7B346A-F92E-4072-90E1-ADDDD58F02F5")]
+    [CoClass(typeof(JalvaNiaClass))]
+    public interface JalvaNia : IJalvaNia, _IJalvaNiaEvents_Event
+    {
+    }
+    
+    [ComImport()]
     [Guid("AC7079FB-0AC8-4EA7-BC2F-F2778D23CEF3")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ClassInterface(ClassInterfaceType.None)]
@@ -515,6 +547,71 @@ namespace CommStudio
         
         [DispId(147)]
         public virtual extern void put_AllowSending([In()] bool newVal);
+        
+        public virtual extern event _IJalvaNiaEvents_ReceiveEventHandler Receive;
+        
+        public virtual extern event _IJalvaNiaEvents_ClickEventHandler Click;
+        
+        public virtual extern event _IJalvaNiaEvents_KeyDownEventHandler KeyDown;
+        
+        public virtual extern event _IJalvaNiaEvents_KeyPressEventHandler KeyPress;
+        
+        public virtual extern event _IJalvaNiaEvents_KeyUpEventHandler KeyUp;
+        
+        public virtual extern event _IJalvaNiaEvents_SendEventHandler Send;
+        
+        public virtual extern event _IJalvaNiaEvents_CTSChangedEventHandler CTSChanged;
+        
+        public virtual extern event _IJalvaNiaEvents_DSRChangedEventHandler DSRChanged;
+        
+        public virtual extern event _IJalvaNiaEvents_CarrierChangedEventHandler CarrierChanged;
+        
+        public virtual extern event _IJalvaNiaEvents_RingEventHandler Ring;
+        
+        public virtual extern event _IJalvaNiaEvents_AbortFileTransferEventHandler AbortFileTransfer;
+        
+        public virtual extern event _IJalvaNiaEvents_FinishFileTransferEventHandler FinishFileTransfer;
+        
+        public virtual extern event _IJalvaNiaEvents_WaitForFileEventHandler WaitForFile;
+        
+        public virtual extern event _IJalvaNiaEvents_PrepareFileEventHandler PrepareFile;
+        
+        public virtual extern event _IJalvaNiaEvents_StartFileEventHandler StartFile;
+        
+        public virtual extern event _IJalvaNiaEvents_AbortFileEventHandler AbortFile;
+        
+        public virtual extern event _IJalvaNiaEvents_FinishFileEventHandler FinishFile;
+        
+        public virtual extern event _IJalvaNiaEvents_TransferBlockEventHandler TransferBlock;
+        
+        public virtual extern event _IJalvaNiaEvents_OnCommEventHandler OnComm;
+        
+        public virtual extern event _IJalvaNiaEvents_CommandEventHandler Command;
+        
+        public virtual extern event _IJalvaNiaEvents_DblClickEventHandler DblClick;
+        
+        public virtual extern event _IJalvaNiaEvents_HideEventHandler Hide;
+        
+        public virtual extern event _IJalvaNiaEvents_PaintEventHandler Paint;
+        
+        public virtual extern event _IJalvaNiaEvents_ShowEventHandler Show;
+        
+        public virtual extern event _IJalvaNiaEvents_MouseMoveEventHandler MouseMove;
+        
+        public virtual extern event _IJalvaNiaEvents_MouseDownEventHandler MouseDown;
+        
+        public virtual extern event _IJalvaNiaEvents_MouseUpEventHandler MouseUp;
+        
+        public virtual extern event _IJalvaNiaEvents_NewConnectionEventHandler NewConnection;
+        
+        public virtual extern event _IJalvaNiaEvents_LookUpEventHandler LookUp;
+    }
+    
+    [ComImport()]
+    [Guid("FB0607EA-2AEC-463A-985A-972540B6E893")]
+    [CoClass(typeof(ScriptExtensionClass))]
+    public interface ScriptExtension : IScriptExtension, _IScriptExtensionEvents_Event
+    {
     }
     
     /// <summary>
@@ -558,6 +655,13 @@ namespace CommStudio
         Dialog_Modal = 1,
         
         Dialog_Modeless = 2,
+    }
+    
+    [ComImport()]
+    [Guid("A990ABD0-C243-4A4C-BDD0-E895EDF459D9")]
+    [CoClass(typeof(TapiLocationClass))]
+    public interface TapiLocation : ITapiLocation
+    {
     }
     
     [ComImport()]

@@ -113,14 +113,14 @@ namespace CommStudio
         void OnComm();
         
         /// <summary>
-        /// Cancel is an out parameter, so every C# handler must assign it before returning. The
-        /// value the handler leaves in Cancel is what the control receives back.
+        /// Cancel is passed by reference in both directions. The sink hands it to the handler as
+        /// out, and the value the handler leaves in Cancel is what the control receives back.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(20)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Command(
                     [In()] CommCommand Command, 
-                    out bool Cancel);
+                    [Out] [In()] ref bool Cancel);
         
         [System.Runtime.InteropServices.DispIdAttribute(21)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -139,33 +139,34 @@ namespace CommStudio
         void Show();
         
         /// <summary>
-        /// All four parameters are out, so a C# handler is required to assign Button, Shift, X and
-        /// Y before returning, even when it only wants to observe the event. The same applies to
-        /// MouseDown and MouseUp.
+        /// All four parameters are passed by reference in both directions. The sink hands them to
+        /// the handler as out, so a C# handler is required to assign Button, Shift, X and Y before
+        /// returning, and those values go back to the control. The same applies to MouseDown and
+        /// MouseUp.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(25)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void MouseMove(
-                    out System.Int16 Button, 
-                    out System.Int16 Shift, 
-                    out float X, 
-                    out float Y);
+                    [Out] [In()] ref System.Int16 Button, 
+                    [Out] [In()] ref System.Int16 Shift, 
+                    [Out] [In()] ref float X, 
+                    [Out] [In()] ref float Y);
         
         [System.Runtime.InteropServices.DispIdAttribute(26)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void MouseDown(
-                    out System.Int16 Button, 
-                    out System.Int16 Shift, 
-                    out float X, 
-                    out float Y);
+                    [Out] [In()] ref System.Int16 Button, 
+                    [Out] [In()] ref System.Int16 Shift, 
+                    [Out] [In()] ref float X, 
+                    [Out] [In()] ref float Y);
         
         [System.Runtime.InteropServices.DispIdAttribute(27)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void MouseUp(
-                    out System.Int16 Button, 
-                    out System.Int16 Shift, 
-                    out float X, 
-                    out float Y);
+                    [Out] [In()] ref System.Int16 Button, 
+                    [Out] [In()] ref System.Int16 Shift, 
+                    [Out] [In()] ref float X, 
+                    [Out] [In()] ref float Y);
         
         [System.Runtime.InteropServices.DispIdAttribute(28)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -179,7 +180,8 @@ namespace CommStudio
     /// <summary>
     /// The delegates are hidden from COM and are used only on the managed side. Each one must keep
     /// the same parameter list, types and ref/out modes as its interface member, so that an event
-    /// raised through the interface can be forwarded to it unchanged.
+    /// raised through the interface can be forwarded to it unchanged, except that the values
+    /// Command and the mouse events take by reference are out here.
     /// </summary>
     [ComVisible(false)]
     public delegate void _IJalvaNiaEvents_ReceiveEventHandler();
@@ -247,8 +249,8 @@ namespace CommStudio
     public delegate void _IJalvaNiaEvents_OnCommEventHandler();
 
     /// <summary>
-    /// Cancel is out, matching Command. A handler must set it on every path, or the file does not
-    /// compile.
+    /// Cancel is out, as the sink hands it on from Command. A handler must set it on every path, or
+    /// the file does not compile.
     /// </summary>
     [ComVisible(false)]
     public delegate void _IJalvaNiaEvents_CommandEventHandler(
@@ -268,8 +270,8 @@ namespace CommStudio
     public delegate void _IJalvaNiaEvents_ShowEventHandler();
 
     /// <summary>
-    /// The out parameters mirror MouseMove on the interface, so handlers must assign all four
-    /// before returning.
+    /// The sink hands MouseMove's four values on as out, so handlers must assign all four before
+    /// returning.
     /// </summary>
     [ComVisible(false)]
     public delegate void _IJalvaNiaEvents_MouseMoveEventHandler(
@@ -297,5 +299,69 @@ namespace CommStudio
 
     [ComVisible(false)]
     public delegate void _IJalvaNiaEvents_LookUpEventHandler();
+
+    [ComEventInterface(typeof(_IJalvaNiaEvents), typeof(_IJalvaNiaEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IJalvaNiaEvents_Event
+    {
+        event _IJalvaNiaEvents_ReceiveEventHandler Receive;
+
+        event _IJalvaNiaEvents_ClickEventHandler Click;
+
+        event _IJalvaNiaEvents_KeyDownEventHandler KeyDown;
+
+        event _IJalvaNiaEvents_KeyPressEventHandler KeyPress;
+
+        event _IJalvaNiaEvents_KeyUpEventHandler KeyUp;
+
+        event _IJalvaNiaEvents_SendEventHandler Send;
+
+        event _IJalvaNiaEvents_CTSChangedEventHandler CTSChanged;
+
+        event _IJalvaNiaEvents_DSRChangedEventHandler DSRChanged;
+
+        event _IJalvaNiaEvents_CarrierChangedEventHandler CarrierChanged;
+
+        event _IJalvaNiaEvents_RingEventHandler Ring;
+
+        event _IJalvaNiaEvents_AbortFileTransferEventHandler AbortFileTransfer;
+
+        event _IJalvaNiaEvents_FinishFileTransferEventHandler FinishFileTransfer;
+
+        event _IJalvaNiaEvents_WaitForFileEventHandler WaitForFile;
+
+        event _IJalvaNiaEvents_PrepareFileEventHandler PrepareFile;
+
+        event _IJalvaNiaEvents_StartFileEventHandler StartFile;
+
+        event _IJalvaNiaEvents_AbortFileEventHandler AbortFile;
+
+        event _IJalvaNiaEvents_FinishFileEventHandler FinishFile;
+
+        event _IJalvaNiaEvents_TransferBlockEventHandler TransferBlock;
+
+        event _IJalvaNiaEvents_OnCommEventHandler OnComm;
+
+        event _IJalvaNiaEvents_CommandEventHandler Command;
+
+        event _IJalvaNiaEvents_DblClickEventHandler DblClick;
+
+        event _IJalvaNiaEvents_HideEventHandler Hide;
+
+        event _IJalvaNiaEvents_PaintEventHandler Paint;
+
+        event _IJalvaNiaEvents_ShowEventHandler Show;
+
+        event _IJalvaNiaEvents_MouseMoveEventHandler MouseMove;
+
+        event _IJalvaNiaEvents_MouseDownEventHandler MouseDown;
+
+        event _IJalvaNiaEvents_MouseUpEventHandler MouseUp;
+
+        event _IJalvaNiaEvents_NewConnectionEventHandler NewConnection;
+
+        event _IJalvaNiaEvents_LookUpEventHandler LookUp;
+    }
 }
 #pragma warning restore 1591
