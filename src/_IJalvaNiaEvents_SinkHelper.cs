@@ -70,35 +70,35 @@ namespace CommStudio
             }
         }
 
-        public void KeyDown(ref short a, ref short b)
+        public void KeyDown(ref short Keycode, ref short Shift)
         {
             if (m_KeyDownDelegate != null)
             {
                 // Both values pass by reference, so the handler sees the control's values and any
                 // change it makes is returned to the control.
-                m_KeyDownDelegate(ref a, ref b);
+                m_KeyDownDelegate(ref Keycode, ref Shift);
                 return;
             }
         }
 
-        public void KeyPress(ref short a)
+        public void KeyPress(ref short KeyAscii)
         {
             if (m_KeyPressDelegate != null)
             {
-                // Passed by reference, so a handler that changes a changes the value the control
-                // receives back.
-                m_KeyPressDelegate(ref a);
+                // Passed by reference, so a handler that changes KeyAscii changes the value the
+                // control receives back.
+                m_KeyPressDelegate(ref KeyAscii);
                 return;
             }
         }
 
-        public void KeyUp(ref short a, ref short b)
+        public void KeyUp(ref short Keycode, ref short Shift)
         {
             if (m_KeyUpDelegate != null)
             {
                 // Both values pass by reference, and the handler's changes flow back to the
                 // control.
-                m_KeyUpDelegate(ref a, ref b);
+                m_KeyUpDelegate(ref Keycode, ref Shift);
                 return;
             }
         }
@@ -229,14 +229,14 @@ namespace CommStudio
             }
         }
 
-        public void Command(CommCommand a, ref bool b)
+        public void Command(CommCommand Command, ref bool Cancel)
         {
             if (m_CommandDelegate != null)
             {
-                // The incoming b is passed as out, so the handler must assign it and whatever it
-                // had on entry is not visible to the handler. The value the handler sets is what
+                // The incoming Cancel is passed as out, so the handler must assign it and whatever
+                // it had on entry is not visible to the handler. The value the handler sets is what
                 // goes back to the control through the ref parameter.
-                m_CommandDelegate(a, out b);
+                m_CommandDelegate(Command, out Cancel);
                 return;
             }
         }
@@ -277,36 +277,36 @@ namespace CommStudio
             }
         }
 
-        public void MouseMove(ref short a, ref short b, ref float c, ref float d)
+        public void MouseMove(ref short Button, ref short Shift, ref float X, ref float Y)
         {
             if (m_MouseMoveDelegate != null)
             {
                 // All four ref arguments are passed as out, so the handler cannot read the values
                 // the control supplied and must assign every one before returning. Whatever it
                 // assigns is written back to the control.
-                m_MouseMoveDelegate(out a, out b, out c, out d);
+                m_MouseMoveDelegate(out Button, out Shift, out X, out Y);
                 return;
             }
         }
 
-        public void MouseDown(ref short a, ref short b, ref float c, ref float d)
+        public void MouseDown(ref short Button, ref short Shift, ref float X, ref float Y)
         {
             if (m_MouseDownDelegate != null)
             {
                 // Same out-forwarding as MouseMove: the control's incoming values are hidden from
                 // the handler, and the four values it assigns are returned.
-                m_MouseDownDelegate(out a, out b, out c, out d);
+                m_MouseDownDelegate(out Button, out Shift, out X, out Y);
                 return;
             }
         }
 
-        public void MouseUp(ref short a, ref short b, ref float c, ref float d)
+        public void MouseUp(ref short Button, ref short Shift, ref float X, ref float Y)
         {
             if (m_MouseUpDelegate != null)
             {
                 // Same out-forwarding as MouseMove: the incoming values are not readable, and the
                 // four values the handler assigns are written back.
-                m_MouseUpDelegate(out a, out b, out c, out d);
+                m_MouseUpDelegate(out Button, out Shift, out X, out Y);
                 return;
             }
         }
