@@ -53,15 +53,15 @@ namespace CommStudio
         
         private void Init()
         {
-            IConnectionPoint tmp = null;
+            IConnectionPoint connectionPoint = null;
             // The 16-byte array names the outgoing event interface to look up. Guid(byte[])
             // requires exactly 16 bytes and reads the first three fields little-endian, so the
             // bytes differ in order from the Guid's printed text.
-            Guid tmpGUID = new Guid(new byte[] { 29, 214, 25, 11, 169, 189, 81, 73, 180, 126, 212, 24, 115, 119, 82, 234 });
+            Guid eventsId = new Guid(new byte[] { 29, 214, 25, 11, 169, 189, 81, 73, 180, 126, 212, 24, 115, 119, 82, 234 });
             // A failing HRESULT surfaces as an exception here, leaving m_ConnectionPoint and the
             // sink list unset.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tmpGUID, out tmp);
-            m_ConnectionPoint = ((IConnectionPoint)(tmp));
+            m_ConnectionPointContainer.FindConnectionPoint(ref eventsId, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             // Each call to Init starts a new, empty sink list.
             m_aEventSinkHelpers = new ArrayList();
         }
@@ -71,7 +71,7 @@ namespace CommStudio
             // The cast throws InvalidCastException when source is not a connection point
             // container. The connection point itself is looked up only in Init, which needs this
             // field set first.
-            m_ConnectionPointContainer = ((IConnectionPointContainer)(source));
+            m_ConnectionPointContainer = (IConnectionPointContainer)source;
         }
         
         public void Dispose()
